@@ -16,7 +16,7 @@ namespace Console_SendList
 
         public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
         {
-            clientRuntime.ClientMessageInspectors.Add(new ClientMessageInspector());
+            clientRuntime.MessageInspectors.Add(new ClientMessageInspector());
         }
 
         public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher)

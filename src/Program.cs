@@ -96,8 +96,8 @@ namespace Console_SendList
                 return;
             }
 
-            // The proxy calls pass null because the message inspector substitutes the real signed
-            // and encrypted request.
+            // The proxy calls pass empty requests because the message inspector substitutes the real
+            // signed and encrypted request.
             var client = new FileOperationsLnServiceClient();
             try
             {
@@ -107,11 +107,11 @@ namespace Console_SendList
                 // The operation is chosen by the name of the first Body child, so that element
                 // must be first with no leading whitespace node.
                 if (pop.Contains("prParseReestrFileRequest"))
-                    client.PrParseReestrFile(null);
+                    client.PrParseReestrFile(new prParseReestrFileRequest1());
                 else
                 {
                     if (pop.Contains("getPrivateLNDataRequest"))
-                        client.GetPrivateLNData(null);
+                        client.GetPrivateLNData(new getPrivateLNDataRequest1());
                     else
                     {
                         throw new ApplicationException("Элемент body запроса не содержит элементов prParseReestrFileRequest или getPrivateLNDataRequest");

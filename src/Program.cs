@@ -1,6 +1,7 @@
 using Console_SendList.FileOperations;
 using System;
 using System.IO;
+using System.ServiceModel;
 using System.Xml;
 
 namespace Console_SendList
@@ -124,9 +125,12 @@ namespace Console_SendList
             }
             finally
             {
-                // Close is in finally so the channel is closed after a failed call; Close itself
-                // can throw on a faulted channel.
-                client.Close();
+                // Close is in finally so the channel is closed after a failed call; a faulted
+                // channel can't be closed and is aborted instead.
+                if (client.State == CommunicationState.Faulted)
+                    client.Abort();
+                else
+                    client.Close();
             }    
         }
 

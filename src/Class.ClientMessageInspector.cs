@@ -13,10 +13,9 @@ namespace Console_SendList
             // copy for WCF and one for the file.
             MessageBuffer buffer = reply.CreateBufferedCopy(int.MaxValue);
             reply = buffer.CreateMessage();
-            Message xx = buffer.CreateMessage();
             // The raw reply is saved first so it is on disk even if decryption below throws.
             using (XmlWriter wr = XmlWriter.Create(Context.ResponseFileName))
-                xx.WriteMessage(wr);
+                buffer.CreateMessage().WriteMessage(wr);
 
             XmlDocument xmlResponse = new XmlDocument();
             xmlResponse.Load(Context.ResponseFileName);

@@ -59,10 +59,10 @@ namespace Console_SendList
             string result = signServer.signSOAPMessage("CryptoPro_2012_256", document.OuterXml, clientCertSerialNumber, "//Body", "REGNO_" + Context.REGNO,
                 "http://eln.fss.ru/actor/insurer/" + Context.REGNO + (String.IsNullOrEmpty(Context.ELN) ? "" : "/" + Context.ELN));
 
-            XmlDocument document1 = new XmlDocument();
-            document1.LoadXml(result);
+            XmlDocument signedDocument = new XmlDocument();
+            signedDocument.LoadXml(result);
 
-            return document1;
+            return signedDocument;
         }
 
         /// <summary>
@@ -86,10 +86,10 @@ namespace Console_SendList
             result = signServer.signSOAPMessage("CryptoPro_2012_256", result, clientCertSerialNumber, "//Body/rowset/row[0]", "ELN_" + Context.ELN,
                 "http://eln.fss.ru/actor/accountant/" + Context.REGNO + (String.IsNullOrEmpty(Context.ELN) ? "" : "/" + Context.ELN));
 
-            XmlDocument document1 = new XmlDocument();
-            document1.LoadXml(result);
+            XmlDocument signedDocument = new XmlDocument();
+            signedDocument.LoadXml(result);
 
-            return document1;
+            return signedDocument;
         }
 
 
@@ -103,10 +103,10 @@ namespace Console_SendList
             // InnerXml is passed, i.e. the document's markup without an XML declaration.
             string document = signServer.decryptSOAPMessage("CryptoPro_2012_256", Context.ClientCertSerialNumber, encryptedXmlDocument.InnerXml);
 
-            XmlDocument node = new XmlDocument();
-            node.LoadXml(document);
+            XmlDocument decryptedDocument = new XmlDocument();
+            decryptedDocument.LoadXml(document);
 
-            return node;
+            return decryptedDocument;
         }
     }
 }

@@ -102,16 +102,16 @@ namespace Console_SendList
             var client = new FileOperationsLnServiceClient();
             try
             {
-                string pop = GenerateSoapMessage();
+                string requestName = GenerateSoapMessage();
                 // The behavior must be added before the first call, when the channel is opened.
                 client.Endpoint.Behaviors.Add(new CustomEndpointBehavior());
                 // The operation is chosen by the name of the first Body child, so that element
                 // must be first with no leading whitespace node.
-                if (pop.Contains("prParseReestrFileRequest"))
+                if (requestName.Contains("prParseReestrFileRequest"))
                     client.PrParseReestrFile(new prParseReestrFileRequest1());
                 else
                 {
-                    if (pop.Contains("getPrivateLNDataRequest"))
+                    if (requestName.Contains("getPrivateLNDataRequest"))
                         client.GetPrivateLNData(new getPrivateLNDataRequest1());
                     else
                     {
@@ -144,10 +144,10 @@ namespace Console_SendList
             xml.Load(Context.SourceFileName);
 
             var body = xml.GetElementsByTagName("Body", "http://schemas.xmlsoap.org/soap/envelope/")[0];
-            string res = body.ChildNodes[0].Name;
+            string requestName = body.ChildNodes[0].Name;
 
             // Any request other than getPrivateLNDataRequest gets row-level signatures.
-            if (res.Contains("getPrivateLNDataRequest"))
+            if (requestName.Contains("getPrivateLNDataRequest"))
             {
                 xml = CryptoTools.GenerateBodySecurity(xml, Context.ClientCertSerialNumber);
             }
@@ -159,7 +159,7 @@ namespace Console_SendList
             xml.Save(Context.SignedFileName);
 
             Context.SoapRequest = xml;
-            return res;
+            return requestName;
         }
 
         private static void put_string_Log(string filename, string text)

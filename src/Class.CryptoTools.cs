@@ -16,10 +16,10 @@ namespace Console_SendList
         /// Encrypts the whole document with the client certificate and the recipient certificate,
         /// then places the result inside a fresh SOAP 1.1 envelope.
         /// </summary>
-        public static XmlDocument EncryptionXML(XmlDocument document, string certificateEncryptionSeralNumber, string certificateOpenSeralNumber)
+        public static XmlDocument EncryptionXML(XmlDocument document, string certificateEncryptionSerialNumber, string certificateOpenSerialNumber)
         {
             CryproServer.CryproServer01 signServer = new CryproServer.CryproServer01();
-            string documentEncrypted = signServer.encryptSOAPMessage("CryptoPro_2012_256", certificateOpenSeralNumber, certificateEncryptionSeralNumber, document.OuterXml);
+            string documentEncrypted = signServer.encryptSOAPMessage("CryptoPro_2012_256", certificateOpenSerialNumber, certificateEncryptionSerialNumber, document.OuterXml);
 
 
             XmlDocument documentNode = new XmlDocument();
